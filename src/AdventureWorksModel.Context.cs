@@ -13,14 +13,15 @@ namespace ImplAuditTrailUsingEFPart1
 {
     using System;
     using System.Data;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     using System.Xml.Linq;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Linq;
     using System.Collections.Generic;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     /// <summary>
     /// All cached queries and the pending audit list are instance fields, so two contexts never

@@ -1,0 +1,29 @@
+using System;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Runtime.Serialization;
+
+namespace ImplAuditTrailUsingEFPart1
+{
+    [Serializable]
+    [EdmEntityTypeAttribute(NamespaceName = "AdventureWorksModel", Name = "Product")]
+    [DataContractAttribute(IsReference = true)]
+    public class Product : EntityObject
+    {
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Int32 ProductID
+        {
+            get
+            {
+                return this._ProductID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ProductID");
+                this._ProductID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+        private Int32 _ProductID;
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Runtime.Serialization;
+
+namespace ImplAuditTrailUsingEFPart1
+{
+    [Serializable]
+    [EdmEntityTypeAttribute(NamespaceName = "AdventureWorksModel", Name = "ProductModelIllustration")]
+    [DataContractAttribute(IsReference = true)]
+    public class ProductModelIllustration : EntityObject
+    {
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Int32 ProductModelID
+        {
+            get
+            {
+                return this._ProductModelID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ProductModelID");
+                this._ProductModelID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductModelID");
+            }
+        }
+        private Int32 _ProductModelID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Int32 IllustrationID
+        {
+            get
+            {
+                return this._IllustrationID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("IllustrationID");
+                this._IllustrationID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("IllustrationID");
+            }
+        }
+        private Int32 _IllustrationID;
+    }
+}

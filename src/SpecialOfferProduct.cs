@@ -1,0 +1,46 @@
+using System;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Runtime.Serialization;
+
+namespace ImplAuditTrailUsingEFPart1
+{
+    [Serializable]
+    [EdmEntityTypeAttribute(NamespaceName = "AdventureWorksModel", Name = "SpecialOfferProduct")]
+    [DataContractAttribute(IsReference = true)]
+    public class SpecialOfferProduct : EntityObject
+    {
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Int32 SpecialOfferID
+        {
+            get
+            {
+                return this._SpecialOfferID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("SpecialOfferID");
+                this._SpecialOfferID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("SpecialOfferID");
+            }
+        }
+        private Int32 _SpecialOfferID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Int32 ProductID
+        {
+            get
+            {
+                return this._ProductID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ProductID");
+                this._ProductID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+        private Int32 _ProductID;
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Runtime.Serialization;
+
+namespace ImplAuditTrailUsingEFPart1
+{
+    [Serializable]
+    [EdmEntityTypeAttribute(NamespaceName = "AdventureWorksModel", Name = "StoreContact")]
+    [DataContractAttribute(IsReference = true)]
+    public class StoreContact : EntityObject
+    {
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Int32 CustomerID
+        {
+            get
+            {
+                return this._CustomerID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("CustomerID");
+                this._CustomerID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("CustomerID");
+            }
+        }
+        private Int32 _CustomerID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Int32 ContactID
+        {
+            get
+            {
+                return this._ContactID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ContactID");
+                this._ContactID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ContactID");
+            }
+        }
+        private Int32 _ContactID;
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Runtime.Serialization;
+
+namespace ImplAuditTrailUsingEFPart1
+{
+    [Serializable]
+    [EdmEntityTypeAttribute(NamespaceName = "AdventureWorksModel", Name = "vProductAndDescription")]
+    [DataContractAttribute(IsReference = true)]
+    public class vProductAndDescription : EntityObject
+    {
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Int32 ProductID
+        {
+            get
+            {
+                return this._ProductID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ProductID");
+                this._ProductID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+        private Int32 _ProductID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public String CultureID
+        {
+            get
+            {
+                return this._CultureID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("CultureID");
+                this._CultureID = StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("CultureID");
+            }
+        }
+        private String _CultureID;
+    }
+}
