@@ -11,25 +11,27 @@ namespace ImplAuditTrailUsingEFPart1.Tests
     public class ContextTests
     {
         [Fact]
-        public void EachConstructorOpensTheStoreAndAnswersAQuery()
+        public void EachConstructor_OpensTheStore_AndAuditsItsSaves()
         {
             using (var database = new TestDatabase())
             {
-                using (var context = database.Open())
-                {
-                    context.AddToDepartment(Department.CreateDepartment(1, "Engineering", "Research", DateTime.Today));
-                    context.SaveChanges();
-                }
-
                 // App.config's connection string names |DataDirectory|AdventureWorks.db.
                 AppDomain.CurrentDomain.SetData("DataDirectory", database.Folder);
-                using (var byName = new AdventureWorksEntities())
-                using (var byString = new AdventureWorksEntities(database.EntityConnectionString))
-                using (var byConnection = new AdventureWorksEntities(new EntityConnection(database.EntityConnectionString)))
+                var contexts = new[]
                 {
-                    Assert.Equal("Engineering", byName.Department.Single().Name);
-                    Assert.Equal("Engineering", byString.Department.Single().Name);
-                    Assert.Equal("Engineering", byConnection.Department.Single().Name);
+                    new AdventureWorksEntities(),
+                    new AdventureWorksEntities(database.EntityConnectionString),
+                    new AdventureWorksEntities(new EntityConnection(database.EntityConnectionString)),
+                };
+                for (short id = 1; id <= contexts.Length; id++)
+                {
+                    using (var context = contexts[id - 1])
+                    {
+                        context.AddToDepartment(Department.CreateDepartment(id, "Department " + id, "Research", DateTime.Today));
+                        context.SaveChanges();
+                        Assert.Equal(id, context.Department.Count());
+                        Assert.Equal(id, context.DBAudit.Count(r => r.Actions == "I" && r.TableName == "Department"));
+                    }
                 }
             }
         }
