@@ -1,3 +1,5 @@
+// One attribute per association of AdventureWorksModel.csdl that the navigation properties name:
+// the principal end first, then the dependent end.
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Core.Objects.DataClasses;
 using ImplAuditTrailUsingEFPart1;
