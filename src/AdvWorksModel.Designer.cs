@@ -46,6 +46,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductModelID == value) return;
                 this.ReportPropertyChanging("ProductModelID");
                 this._ProductModelID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductModelID");
@@ -66,6 +67,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._Name == value) return;
                 this.ReportPropertyChanging("Name");
                 this._Name = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
@@ -506,6 +508,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._rowguid == value) return;
                 this.ReportPropertyChanging("rowguid");
                 this._rowguid = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("rowguid");
@@ -526,6 +529,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ModifiedDate == value) return;
                 this.ReportPropertyChanging("ModifiedDate");
                 this._ModifiedDate = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ModifiedDate");
@@ -572,6 +576,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductModelID == value) return;
                 this.ReportPropertyChanging("ProductModelID");
                 this._ProductModelID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductModelID");
@@ -592,6 +597,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._Name == value) return;
                 this.ReportPropertyChanging("Name");
                 this._Name = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
@@ -752,6 +758,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._rowguid == value) return;
                 this.ReportPropertyChanging("rowguid");
                 this._rowguid = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("rowguid");
@@ -772,6 +779,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ModifiedDate == value) return;
                 this.ReportPropertyChanging("ModifiedDate");
                 this._ModifiedDate = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ModifiedDate");
@@ -832,6 +840,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._VendorID == value) return;
                 this.ReportPropertyChanging("VendorID");
                 this._VendorID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("VendorID");
@@ -852,6 +861,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._Name == value) return;
                 this.ReportPropertyChanging("Name");
                 this._Name = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
@@ -872,6 +882,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ContactType == value) return;
                 this.ReportPropertyChanging("ContactType");
                 this._ContactType = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ContactType");
@@ -912,6 +923,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._FirstName == value) return;
                 this.ReportPropertyChanging("FirstName");
                 this._FirstName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FirstName");
@@ -952,6 +964,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._LastName == value) return;
                 this.ReportPropertyChanging("LastName");
                 this._LastName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LastName");
@@ -1032,6 +1045,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._EmailPromotion == value) return;
                 this.ReportPropertyChanging("EmailPromotion");
                 this._EmailPromotion = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmailPromotion");
@@ -1052,6 +1066,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._AddressLine1 == value) return;
                 this.ReportPropertyChanging("AddressLine1");
                 this._AddressLine1 = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("AddressLine1");
@@ -1092,6 +1107,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._City == value) return;
                 this.ReportPropertyChanging("City");
                 this._City = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("City");
@@ -1112,6 +1128,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._StateProvinceName == value) return;
                 this.ReportPropertyChanging("StateProvinceName");
                 this._StateProvinceName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("StateProvinceName");
@@ -1132,6 +1149,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._PostalCode == value) return;
                 this.ReportPropertyChanging("PostalCode");
                 this._PostalCode = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PostalCode");
@@ -1152,6 +1170,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._CountryRegionName == value) return;
                 this.ReportPropertyChanging("CountryRegionName");
                 this._CountryRegionName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CountryRegionName");

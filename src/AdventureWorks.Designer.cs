@@ -40,6 +40,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._SystemInformationID == value) return;
                 this.ReportPropertyChanging("SystemInformationID");
                 this._SystemInformationID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SystemInformationID");
@@ -129,6 +130,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._DatabaseLogID == value) return;
                 this.ReportPropertyChanging("DatabaseLogID");
                 this._DatabaseLogID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DatabaseLogID");
@@ -281,6 +283,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._AuditId == value) return;
                 this.ReportPropertyChanging("AuditId");
                 this._AuditId = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("AuditId");
@@ -437,6 +440,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ErrorLogID == value) return;
                 this.ReportPropertyChanging("ErrorLogID");
                 this._ErrorLogID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ErrorLogID");
@@ -609,6 +613,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._DepartmentID == value) return;
                 this.ReportPropertyChanging("DepartmentID");
                 this._DepartmentID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DepartmentID");

@@ -34,6 +34,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._VendorID == value) return;
                 this.ReportPropertyChanging("VendorID");
                 this._VendorID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("VendorID");
@@ -261,6 +262,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._VendorID == value) return;
                 this.ReportPropertyChanging("VendorID");
                 this._VendorID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("VendorID");
@@ -278,6 +280,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._AddressID == value) return;
                 this.ReportPropertyChanging("AddressID");
                 this._AddressID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AddressID");
@@ -423,6 +426,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._VendorID == value) return;
                 this.ReportPropertyChanging("VendorID");
                 this._VendorID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("VendorID");
@@ -440,6 +444,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ContactID == value) return;
                 this.ReportPropertyChanging("ContactID");
                 this._ContactID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ContactID");
@@ -585,6 +590,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ContactID == value) return;
                 this.ReportPropertyChanging("ContactID");
                 this._ContactID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ContactID");
@@ -602,6 +608,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._CreditCardID == value) return;
                 this.ReportPropertyChanging("CreditCardID");
                 this._CreditCardID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreditCardID");

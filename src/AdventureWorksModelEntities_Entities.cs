@@ -52,6 +52,7 @@ namespace ImplAuditTrailUsingEFPart1
 			}
 			set
 			{
+				if (_CountryRegionCode == value) return;
 				ReportPropertyChanging("CountryRegionCode");
 				_CountryRegionCode = StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("CountryRegionCode");
@@ -72,6 +73,7 @@ namespace ImplAuditTrailUsingEFPart1
 			}
 			set
 			{
+				if (_CurrencyCode == value) return;
 				ReportPropertyChanging("CurrencyCode");
 				_CurrencyCode = StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("CurrencyCode");
@@ -230,6 +232,7 @@ namespace ImplAuditTrailUsingEFPart1
 			}
 			set
 			{
+				if (_CreditCardID == value) return;
 				ReportPropertyChanging("CreditCardID");
 				_CreditCardID = StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("CreditCardID");
@@ -430,6 +433,7 @@ namespace ImplAuditTrailUsingEFPart1
 			}
 			set
 			{
+				if (_CurrencyCode == value) return;
 				ReportPropertyChanging("CurrencyCode");
 				_CurrencyCode = StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("CurrencyCode");
@@ -595,6 +599,7 @@ namespace ImplAuditTrailUsingEFPart1
 			}
 			set
 			{
+				if (_CurrencyRateID == value) return;
 				ReportPropertyChanging("CurrencyRateID");
 				_CurrencyRateID = StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("CurrencyRateID");

@@ -44,6 +44,7 @@ namespace ImplAuditTrailUsingEFPart1 {
                 return _AddressID;
             }
             set {
+                if (_AddressID == value) return;
                 this.ReportPropertyChanging("AddressID");
                 _AddressID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AddressID");
@@ -314,6 +315,7 @@ namespace ImplAuditTrailUsingEFPart1 {
                 return _AddressTypeID;
             }
             set {
+                if (_AddressTypeID == value) return;
                 this.ReportPropertyChanging("AddressTypeID");
                 _AddressTypeID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AddressTypeID");
@@ -458,6 +460,7 @@ namespace ImplAuditTrailUsingEFPart1 {
                 return _ContactID;
             }
             set {
+                if (_ContactID == value) return;
                 this.ReportPropertyChanging("ContactID");
                 _ContactID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ContactID");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._BillOfMaterialsID == value) return;
                 this.ReportPropertyChanging("BillOfMaterialsID");
                 this._BillOfMaterialsID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BillOfMaterialsID");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ContactTypeID == value) return;
                 this.ReportPropertyChanging("ContactTypeID");
                 this._ContactTypeID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ContactTypeID");

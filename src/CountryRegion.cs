@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._CountryRegionCode == value) return;
                 this.ReportPropertyChanging("CountryRegionCode");
                 this._CountryRegionCode = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CountryRegionCode");

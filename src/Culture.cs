@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._CultureID == value) return;
                 this.ReportPropertyChanging("CultureID");
                 this._CultureID = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CultureID");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._DocumentID == value) return;
                 this.ReportPropertyChanging("DocumentID");
                 this._DocumentID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DocumentID");

@@ -47,6 +47,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_EmployeeID == value) return;
                 this.ReportPropertyChanging("EmployeeID");
                 _EmployeeID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
@@ -67,6 +68,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_DepartmentID == value) return;
                 this.ReportPropertyChanging("DepartmentID");
                 _DepartmentID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DepartmentID");
@@ -87,6 +89,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_ShiftID == value) return;
                 this.ReportPropertyChanging("ShiftID");
                 _ShiftID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ShiftID");
@@ -107,6 +110,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_StartDate == value) return;
                 this.ReportPropertyChanging("StartDate");
                 _StartDate = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StartDate");

@@ -47,6 +47,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_EmployeeID == value) return;
                 this.ReportPropertyChanging("EmployeeID");
                 _EmployeeID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
@@ -67,6 +68,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_RateChangeDate == value) return;
                 this.ReportPropertyChanging("RateChangeDate");
                 _RateChangeDate = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RateChangeDate");

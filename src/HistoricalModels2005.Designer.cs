@@ -47,6 +47,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_CustomerID == value) return;
                 this.ReportPropertyChanging("CustomerID");
                 _CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerID");
@@ -340,6 +341,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_CustomerID == value) return;
                 this.ReportPropertyChanging("CustomerID");
                 _CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerID");
@@ -360,6 +362,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_AddressID == value) return;
                 this.ReportPropertyChanging("AddressID");
                 _AddressID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AddressID");
@@ -564,6 +567,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_CustomerID == value) return;
                 this.ReportPropertyChanging("CustomerID");
                 _CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerID");
@@ -743,6 +747,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_SalesOrderID == value) return;
                 this.ReportPropertyChanging("SalesOrderID");
                 _SalesOrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesOrderID");
@@ -763,6 +768,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_SalesOrderDetailID == value) return;
                 this.ReportPropertyChanging("SalesOrderDetailID");
                 _SalesOrderDetailID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesOrderDetailID");

@@ -41,6 +41,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_JobCandidateID == value) return;
                 this.ReportPropertyChanging("JobCandidateID");
                 _JobCandidateID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("JobCandidateID");

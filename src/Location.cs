@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._LocationID == value) return;
                 this.ReportPropertyChanging("LocationID");
                 this._LocationID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LocationID");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductCategoryID == value) return;
                 this.ReportPropertyChanging("ProductCategoryID");
                 this._ProductCategoryID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductCategoryID");

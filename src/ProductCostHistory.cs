@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductID == value) return;
                 this.ReportPropertyChanging("ProductID");
                 this._ProductID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductID");
@@ -36,6 +37,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._StartDate == value) return;
                 this.ReportPropertyChanging("StartDate");
                 this._StartDate = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StartDate");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductDescriptionID == value) return;
                 this.ReportPropertyChanging("ProductDescriptionID");
                 this._ProductDescriptionID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductDescriptionID");

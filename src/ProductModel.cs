@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductModelID == value) return;
                 this.ReportPropertyChanging("ProductModelID");
                 this._ProductModelID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductModelID");

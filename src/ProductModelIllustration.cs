@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductModelID == value) return;
                 this.ReportPropertyChanging("ProductModelID");
                 this._ProductModelID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductModelID");
@@ -36,6 +37,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._IllustrationID == value) return;
                 this.ReportPropertyChanging("IllustrationID");
                 this._IllustrationID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IllustrationID");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductModelID == value) return;
                 this.ReportPropertyChanging("ProductModelID");
                 this._ProductModelID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductModelID");
@@ -36,6 +37,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductDescriptionID == value) return;
                 this.ReportPropertyChanging("ProductDescriptionID");
                 this._ProductDescriptionID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductDescriptionID");
@@ -53,6 +55,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._CultureID == value) return;
                 this.ReportPropertyChanging("CultureID");
                 this._CultureID = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CultureID");

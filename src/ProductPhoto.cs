@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductPhotoID == value) return;
                 this.ReportPropertyChanging("ProductPhotoID");
                 this._ProductPhotoID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductPhotoID");

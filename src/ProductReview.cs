@@ -53,6 +53,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_ProductReviewID == value) return;
                 // Changing must run before the write so a tracking context can keep the old value,
                 // and Changed must run after it so the property is marked modified with the new
                 // value; swapping or dropping either call loses that record.

@@ -48,6 +48,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_ProductSubcategoryID == value) return;
                 this.ReportPropertyChanging("ProductSubcategoryID");
                 _ProductSubcategoryID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductSubcategoryID");

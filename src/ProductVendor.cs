@@ -30,6 +30,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_ProductID == value) return;
                 ReportPropertyChanging("ProductID");
                 _ProductID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProductID");
@@ -78,6 +79,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_VendorID == value) return;
                 ReportPropertyChanging("VendorID");
                 _VendorID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VendorID");

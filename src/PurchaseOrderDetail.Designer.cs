@@ -46,6 +46,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_PurchaseOrderID == value) return;
                 this.ReportPropertyChanging("PurchaseOrderID");
                 _PurchaseOrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PurchaseOrderID");
@@ -66,6 +67,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_PurchaseOrderDetailID == value) return;
                 this.ReportPropertyChanging("PurchaseOrderDetailID");
                 _PurchaseOrderDetailID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PurchaseOrderDetailID");
@@ -358,6 +360,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_PurchaseOrderID == value) return;
                 this.ReportPropertyChanging("PurchaseOrderID");
                 _PurchaseOrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PurchaseOrderID");
@@ -725,6 +728,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_ShipMethodID == value) return;
                 this.ReportPropertyChanging("ShipMethodID");
                 _ShipMethodID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ShipMethodID");

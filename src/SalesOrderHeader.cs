@@ -103,6 +103,7 @@ namespace ImplAuditTrailUsingEFPart1
             // change-reporting calls reject an edit to a key property with an exception.
             set
             {
+                if (_SalesOrderID == value) return;
                 // The Changing hook runs before anything is reported, so a hook that throws leaves
                 // the field, the events and the tracked state exactly as they were.
                 this.OnSalesOrderIDChanging(value);

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._SalesOrderID == value) return;
                 this.ReportPropertyChanging("SalesOrderID");
                 this._SalesOrderID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesOrderID");
@@ -36,6 +37,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._SalesReasonID == value) return;
                 this.ReportPropertyChanging("SalesReasonID");
                 this._SalesReasonID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesReasonID");

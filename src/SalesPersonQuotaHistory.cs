@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._SalesPersonID == value) return;
                 this.ReportPropertyChanging("SalesPersonID");
                 this._SalesPersonID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesPersonID");
@@ -36,6 +37,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._QuotaDate == value) return;
                 this.ReportPropertyChanging("QuotaDate");
                 this._QuotaDate = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("QuotaDate");

@@ -41,6 +41,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_ScrapReasonID == value) return;
                 this.ReportPropertyChanging("ScrapReasonID");
                 // SetValidValue returns a short unchanged; no range or sign check is made on the
                 // key.

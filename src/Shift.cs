@@ -46,6 +46,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_ShiftID == value) return;
                 this.ReportPropertyChanging("ShiftID");
                 _ShiftID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ShiftID");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._SpecialOfferID == value) return;
                 this.ReportPropertyChanging("SpecialOfferID");
                 this._SpecialOfferID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SpecialOfferID");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._SpecialOfferID == value) return;
                 this.ReportPropertyChanging("SpecialOfferID");
                 this._SpecialOfferID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SpecialOfferID");
@@ -36,6 +37,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductID == value) return;
                 this.ReportPropertyChanging("ProductID");
                 this._ProductID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductID");

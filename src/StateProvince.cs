@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._StateProvinceID == value) return;
                 this.ReportPropertyChanging("StateProvinceID");
                 this._StateProvinceID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StateProvinceID");

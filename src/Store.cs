@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._CustomerID == value) return;
                 this.ReportPropertyChanging("CustomerID");
                 this._CustomerID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerID");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._CustomerID == value) return;
                 this.ReportPropertyChanging("CustomerID");
                 this._CustomerID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerID");
@@ -36,6 +37,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ContactID == value) return;
                 this.ReportPropertyChanging("ContactID");
                 this._ContactID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ContactID");

@@ -54,6 +54,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_TransactionID == value) return;
                 this.ReportPropertyChanging("TransactionID");
                 _TransactionID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TransactionID");

@@ -53,6 +53,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_TransactionID == value) return;
                 this.ReportPropertyChanging("TransactionID");
                 // Changing must run before this write and Changed after it, so the context can
                 // keep the old key value and the new one in that order.

@@ -46,6 +46,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_UnitMeasureCode == value) return;
                 this.ReportPropertyChanging("UnitMeasureCode");
                 // Passing false rejects a null key code with an exception. The setter makes no
                 // length check, so an empty or overlong code is only caught, if at all, later.

@@ -30,6 +30,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_WorkOrderID == value) return;
                 ReportPropertyChanging("WorkOrderID");
                 _WorkOrderID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("WorkOrderID");

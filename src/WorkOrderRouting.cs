@@ -30,6 +30,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_WorkOrderID == value) return;
                 ReportPropertyChanging("WorkOrderID");
                 _WorkOrderID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("WorkOrderID");
@@ -78,6 +79,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_ProductID == value) return;
                 ReportPropertyChanging("ProductID");
                 _ProductID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProductID");
@@ -99,6 +101,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_OperationSequence == value) return;
                 ReportPropertyChanging("OperationSequence");
                 _OperationSequence = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OperationSequence");

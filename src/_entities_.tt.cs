@@ -63,6 +63,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_SalesTaxRateID == value) return;
                 OnSalesTaxRateIDChanging(value);
                 ReportPropertyChanging("SalesTaxRateID");
                 _SalesTaxRateID = StructuralObject.SetValidValue(value);
@@ -322,6 +323,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_TerritoryID == value) return;
                 OnTerritoryIDChanging(value);
                 ReportPropertyChanging("TerritoryID");
                 _TerritoryID = StructuralObject.SetValidValue(value);
@@ -751,6 +753,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_SalesPersonID == value) return;
                 OnSalesPersonIDChanging(value);
                 ReportPropertyChanging("SalesPersonID");
                 _SalesPersonID = StructuralObject.SetValidValue(value);
@@ -779,6 +782,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_TerritoryID == value) return;
                 OnTerritoryIDChanging(value);
                 ReportPropertyChanging("TerritoryID");
                 _TerritoryID = StructuralObject.SetValidValue(value);
@@ -807,6 +811,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_StartDate == value) return;
                 OnStartDateChanging(value);
                 ReportPropertyChanging("StartDate");
                 _StartDate = StructuralObject.SetValidValue(value);
@@ -1037,6 +1042,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_ShoppingCartItemID == value) return;
                 OnShoppingCartItemIDChanging(value);
                 ReportPropertyChanging("ShoppingCartItemID");
                 _ShoppingCartItemID = StructuralObject.SetValidValue(value);

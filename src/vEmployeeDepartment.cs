@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._EmployeeID == value) return;
                 this.ReportPropertyChanging("EmployeeID");
                 this._EmployeeID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._EmployeeID == value) return;
                 this.ReportPropertyChanging("EmployeeID");
                 this._EmployeeID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
@@ -36,6 +37,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._StartDate == value) return;
                 this.ReportPropertyChanging("StartDate");
                 this._StartDate = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StartDate");

@@ -37,6 +37,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_CustomerID == value) return;
                 this.ReportPropertyChanging("CustomerID");
                 _CustomerID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerID");
@@ -71,6 +72,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_FirstName == value) return;
                 this.ReportPropertyChanging("FirstName");
                 _FirstName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FirstName");
@@ -105,6 +107,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_LastName == value) return;
                 this.ReportPropertyChanging("LastName");
                 _LastName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LastName");
@@ -173,6 +176,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_EmailPromotion == value) return;
                 this.ReportPropertyChanging("EmailPromotion");
                 _EmailPromotion = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmailPromotion");
@@ -190,6 +194,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_AddressType == value) return;
                 this.ReportPropertyChanging("AddressType");
                 _AddressType = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("AddressType");
@@ -207,6 +212,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_AddressLine1 == value) return;
                 this.ReportPropertyChanging("AddressLine1");
                 _AddressLine1 = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("AddressLine1");
@@ -241,6 +247,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_City == value) return;
                 this.ReportPropertyChanging("City");
                 _City = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("City");
@@ -258,6 +265,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_StateProvinceName == value) return;
                 this.ReportPropertyChanging("StateProvinceName");
                 _StateProvinceName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("StateProvinceName");
@@ -275,6 +283,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_PostalCode == value) return;
                 this.ReportPropertyChanging("PostalCode");
                 _PostalCode = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PostalCode");
@@ -292,6 +301,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_CountryRegionName == value) return;
                 this.ReportPropertyChanging("CountryRegionName");
                 _CountryRegionName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CountryRegionName");

@@ -28,6 +28,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_CustomerID == value) return;
                 this.ReportPropertyChanging("CustomerID");
                 _CustomerID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerID");

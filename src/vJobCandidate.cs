@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._JobCandidateID == value) return;
                 this.ReportPropertyChanging("JobCandidateID");
                 this._JobCandidateID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("JobCandidateID");

@@ -19,6 +19,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._ProductID == value) return;
                 this.ReportPropertyChanging("ProductID");
                 this._ProductID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductID");
@@ -36,6 +37,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (this._CultureID == value) return;
                 this.ReportPropertyChanging("CultureID");
                 this._CultureID = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CultureID");

@@ -39,6 +39,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_SalesPersonID == value) return;
                 this.ReportPropertyChanging("SalesPersonID");
                 _SalesPersonID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesPersonID");
@@ -73,6 +74,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_FirstName == value) return;
                 this.ReportPropertyChanging("FirstName");
                 _FirstName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FirstName");
@@ -107,6 +109,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_LastName == value) return;
                 this.ReportPropertyChanging("LastName");
                 _LastName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LastName");
@@ -141,6 +144,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_JobTitle == value) return;
                 this.ReportPropertyChanging("JobTitle");
                 _JobTitle = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("JobTitle");
@@ -192,6 +196,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_EmailPromotion == value) return;
                 this.ReportPropertyChanging("EmailPromotion");
                 _EmailPromotion = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmailPromotion");
@@ -209,6 +214,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_AddressLine1 == value) return;
                 this.ReportPropertyChanging("AddressLine1");
                 _AddressLine1 = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("AddressLine1");
@@ -243,6 +249,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_City == value) return;
                 this.ReportPropertyChanging("City");
                 _City = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("City");
@@ -260,6 +267,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_StateProvinceName == value) return;
                 this.ReportPropertyChanging("StateProvinceName");
                 _StateProvinceName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("StateProvinceName");
@@ -277,6 +285,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_PostalCode == value) return;
                 this.ReportPropertyChanging("PostalCode");
                 _PostalCode = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PostalCode");
@@ -294,6 +303,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_CountryRegionName == value) return;
                 this.ReportPropertyChanging("CountryRegionName");
                 _CountryRegionName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CountryRegionName");
@@ -362,6 +372,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_SalesYTD == value) return;
                 this.ReportPropertyChanging("SalesYTD");
                 _SalesYTD = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesYTD");
@@ -379,6 +390,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_SalesLastYear == value) return;
                 this.ReportPropertyChanging("SalesLastYear");
                 _SalesLastYear = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesLastYear");

@@ -63,6 +63,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_Title == value) return;
                 this.ReportPropertyChanging("Title");
                 _Title = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Title");
@@ -80,6 +81,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_SalesTerritory == value) return;
                 this.ReportPropertyChanging("SalesTerritory");
                 _SalesTerritory = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SalesTerritory");

@@ -59,6 +59,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_CustomerID == value) return;
                 this.ReportPropertyChanging("CustomerID");
                 _CustomerID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerID");
@@ -76,6 +77,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_Name == value) return;
                 this.ReportPropertyChanging("Name");
                 _Name = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
@@ -93,6 +95,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_ContactType == value) return;
                 this.ReportPropertyChanging("ContactType");
                 _ContactType = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ContactType");
@@ -127,6 +130,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_FirstName == value) return;
                 this.ReportPropertyChanging("FirstName");
                 _FirstName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FirstName");
@@ -161,6 +165,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_LastName == value) return;
                 this.ReportPropertyChanging("LastName");
                 _LastName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LastName");
@@ -229,6 +234,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_EmailPromotion == value) return;
                 this.ReportPropertyChanging("EmailPromotion");
                 _EmailPromotion = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmailPromotion");
@@ -246,6 +252,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_AddressType == value) return;
                 this.ReportPropertyChanging("AddressType");
                 _AddressType = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("AddressType");
@@ -263,6 +270,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_AddressLine1 == value) return;
                 this.ReportPropertyChanging("AddressLine1");
                 _AddressLine1 = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("AddressLine1");
@@ -297,6 +305,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_City == value) return;
                 this.ReportPropertyChanging("City");
                 _City = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("City");
@@ -314,6 +323,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_StateProvinceName == value) return;
                 this.ReportPropertyChanging("StateProvinceName");
                 _StateProvinceName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("StateProvinceName");
@@ -331,6 +341,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_PostalCode == value) return;
                 this.ReportPropertyChanging("PostalCode");
                 _PostalCode = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PostalCode");
@@ -348,6 +359,7 @@ namespace ImplAuditTrailUsingEFPart1
             }
             set
             {
+                if (_CountryRegionName == value) return;
                 this.ReportPropertyChanging("CountryRegionName");
                 _CountryRegionName = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CountryRegionName");

@@ -47,6 +47,28 @@ namespace ImplAuditTrailUsingEFPart1.Tests
         }
 
         [Fact]
+        public void WritingBackUnchangedKeyValues_IsNoChange()
+        {
+            using (var database = new TestDatabase())
+            using (var context = database.Open())
+            {
+                var customer = vIndividualCustomer.CreatevIndividualCustomer(11000, "Jon", "Yang", 0, "Home", "3761 N. 14th St", "Rockhampton", "Queensland", "4700", "Australia");
+                context.AddTovIndividualCustomer(customer);
+                context.SaveChanges();
+
+                // As binding code does: every field is written back, the key fields unchanged.
+                customer.CustomerID = customer.CustomerID;
+                customer.FirstName = customer.FirstName;
+                customer.Title = "Mr.";
+                context.SaveChanges();
+
+                var update = context.DBAudit.Single(r => r.Actions == "U");
+                Assert.Contains("<string>Title</string>", update.ChangedColumns);
+                Assert.DoesNotContain("FirstName", update.ChangedColumns);
+            }
+        }
+
+        [Fact]
         public void ChildrenAddedThroughNavigationProperty_AreSavedWithTheirForeignKeys()
         {
             var day = new DateTime(2026, 3, 2);
