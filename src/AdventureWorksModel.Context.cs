@@ -1590,10 +1590,9 @@ namespace ImplAuditTrailUsingEFPart1
                 // when a save holds only relationship changes or only DBAudit objects.
                 foreach (var auditTrailItem in auditTrailList)
                 {
-                    DBAudit log = auditTrailItem;
                     // Puts each row in the Added state in the DBAudit set, so the save that raised
                     // this event inserts it along with the audited changes.
-                    this.AddToDBAudit(log);
+                    this.AddToDBAudit(auditTrailItem);
                 }
                 // Emptying the list keeps the next SaveChanges on this context from adding the
                 // same DBAudit objects again. The rows themselves stay tracked by the context
@@ -1684,37 +1683,37 @@ namespace ImplAuditTrailUsingEFPart1
                 // current value, so the clone already holds the right value for them.
                 foreach (var property in entry.GetModifiedProperties())
                 {
-                    // Despite its name, this holds whichever value is chosen below, for both the
-                    // original and the current case.
-                    object orginalValue = null;
+                    // Holds whichever value is chosen below, for both the original and the current
+                    // case.
+                    object value = null;
                     // The flag is fixed for the whole call, so one snapshot never mixes original
                     // and current values.
                     if (isOrginal)
                     {
                         // The value the entry held before the pending change.
-                        orginalValue = entry.OriginalValues[property];
+                        value = entry.OriginalValues[property];
                     }
                     else
                     {
                         // The pending value that SaveChanges is about to write.
-                        orginalValue = entry.CurrentValues[property];
+                        value = entry.CurrentValues[property];
                     }
 
                     // Looked up by the name the state entry reports, so that name must match a
                     // public property on the entity's CLR type.
-                    var value = clonedEntity.GetType().GetProperty(property);
+                    var propertyInfo = clonedEntity.GetType().GetProperty(property);
 
                     // The state entry's value records report a null column as DBNull.Value, which
                     // SetValue cannot store into a string or nullable property. It is therefore
                     // turned into a real null first. Example: a column that was null before an
                     // update yields DBNull.Value here and null on the clone.
-                    if (orginalValue == DBNull.Value)
+                    if (value == DBNull.Value)
                     {
-                        orginalValue = null;
+                        value = null;
                     }
 
                     // The third argument is null because the property takes no index.
-                    value.SetValue(clonedEntity, orginalValue, null);
+                    propertyInfo.SetValue(clonedEntity, value, null);
                 }
 
                 // The serializer is built for the clone's runtime type, so the XML root and
@@ -1753,21 +1752,20 @@ namespace ImplAuditTrailUsingEFPart1
             // The serializer is built for the runtime type, so the copy has the same type as the
             // entity. The later cast and the GetProperty lookups in GetEntryValueInString depend
             // on that.
-            DataContractSerializer dataCtx = new DataContractSerializer(obj.GetType());
+            DataContractSerializer serializer = new DataContractSerializer(obj.GetType());
             // The stream lives only for this call and is disposed once the clone has been read
             // back.
             using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
             {
                 // Writing leaves the stream position at its end.
-                dataCtx.WriteObject(ms, obj);
+                serializer.WriteObject(ms, obj);
                 // Rewinding is needed so ReadObject reads from the first byte written; read from
                 // the end, the stream would have nothing left to read.
                 ms.Position = 0;
 
                 // The cast holds because the serializer was created for obj's own type, which is
                 // an EntityObject subtype.
-                var clone = (EntityObject)dataCtx.ReadObject(ms);
-                return clone;
+                return (EntityObject)serializer.ReadObject(ms);
             }
         }
         #endregion

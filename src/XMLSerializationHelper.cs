@@ -20,7 +20,7 @@ namespace ImplAuditTrailUsingEFPart1
         {
             if (null != obj)
             {
-                XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(obj.GetType());
+                XmlSerializer xmlSerializer = new XmlSerializer(obj.GetType());
                 StringBuilder sb = new StringBuilder();
                 StringWriter sw = new StringWriter(sb);
                 xmlSerializer.Serialize(sw, obj);
